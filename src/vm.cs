@@ -464,7 +464,7 @@ namespace vSphereNodeManager
             for (int i = 0; i < devs.Length; i++)
                 if (devs[i].ToString() == type1 || devs[i].ToString() == type2)
                 {
-                    object[] dt = { devs[i].deviceInfo.label , devs[i].deviceInfo.summary};
+                    string[] dt = { devs[i].deviceInfo.label , devs[i].deviceInfo.summary};
                     arr.Add(dt);
                 }
             return arr.ToArray();

@@ -4,7 +4,6 @@ using System.Web;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using System.Collections.Generic;
-using Vim25Api.PropertyIValues;
 
 namespace vSphereNodeManager
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using vSphereNodeManager.Vim25Api;
+using Vim25Api;
 
 namespace vSphereNodeManager {
     public class Datacenter {

@@ -1,14 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Net;
-using vSphereNodeManager.Vim25Api;
+using Vim25Api;
 
 namespace vSphereNodeManager {
     public class ESX_Connection {
         //Attributi Privati
         private static VimService _service;
         private static ServiceContent _sic;
-        protected vSphereNodeManager.Vim25Api.ManagedObjectReference _svcRef;
+        protected Vim25Api.ManagedObjectReference _svcRef;
         protected ConnectionState _state;
         private static ManagedObjectReference _propCol;
         private static ManagedObjectReference _rootFolder;
@@ -138,7 +138,7 @@ namespace vSphereNodeManager {
         #region Metodi di Supporto
         private void CreateServiceRef(String svcRefVal) {
             ServicePointManager.CertificatePolicy = new CertPolicy();
-            _svcRef = new vSphereNodeManager.Vim25Api.ManagedObjectReference();
+            _svcRef = new Vim25Api.ManagedObjectReference();
             _svcRef.type = "ServiceInstance";
             _svcRef.Value = svcRefVal;
         }
