@@ -120,12 +120,14 @@ namespace vSphereNodeManager
             // 
             // toolTextName
             // 
+            this.toolTextName.AutoSize = false;
             this.toolTextName.Name = "toolTextName";
             this.toolTextName.Size = new System.Drawing.Size(120, 25);
             this.toolTextName.ToolTipText = "Name of the clone or new name of the VM";
             // 
             // toolTextReservation
             // 
+            this.toolTextReservation.AutoSize = false;
             this.toolTextReservation.Name = "toolTextReservation";
             this.toolTextReservation.Size = new System.Drawing.Size(60, 25);
             this.toolTextReservation.ToolTipText = "Memory reservation (MB)";

@@ -95,6 +95,7 @@ namespace Wizard.Controls
 
         public Wizard()
         {
+            Dock = DockStyle.Fill;
             buttonHelp.Text = "Help";
             buttonBack.Text = "< Back";
             buttonNext.Text = nextText;
@@ -151,9 +152,9 @@ namespace Wizard.Controls
                 SwitchTo(0);
         }
 
-        protected override void OnResize(EventArgs e)
+        protected override void OnLayout(LayoutEventArgs e)
         {
-            base.OnResize(e);
+            base.OnLayout(e);
             int top = Height - 40;
             buttonHelp.SetBounds(8, top + 8, 75, 24);
             buttonBack.SetBounds(Width - 253, top + 8, 75, 24);
