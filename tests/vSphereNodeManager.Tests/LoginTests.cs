@@ -1,0 +1,67 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Windows.Forms;
+using Xunit;
+
+namespace vSphereNodeManager.Tests
+{
+    public class LoginTests
+    {
+        [Fact]
+        public void LoginShowsTheHostsVmsByPowerStateAndRemembersTheHost()
+        {
+            File.Delete("hosts");
+            Form_Login login = TestUi.TryLogin("localhost", "password");
+            TextBox log = TestUi.Find<TextBox>(login, "outputLogin");
+            Form_Main main = null;
+            TestUi.Pump(() => (main = Application.OpenForms.OfType<Form_Main>().FirstOrDefault(f => f.Visible)) != null, "the main window");
+
+            Assert.Contains("Connected!", log.Text);
+            Assert.Contains("Loading Datacenter...", log.Text);
+            Assert.False(login.Visible);
+            Assert.Equal("Powered On", TestUi.Group(main, "WebServer"));
+            Assert.Equal("Powered Off", TestUi.Group(main, "Database"));
+            Assert.Equal("Suspended", TestUi.Group(main, "TestDesktop"));
+            Assert.Equal(new[] { "localhost" }, File.ReadAllLines("hosts"));
+            Assert.Contains("localhost", TestUi.Find<ComboBox>(new Form_Login(), "comboIP").Items.Cast<string>());
+        }
+
+        [Theory]
+        [InlineData("localhost", "wrong", "Can't Connect: Cannot complete login due to an incorrect user name or password.")]
+        [InlineData("esx.example.invalid", "password", "Can't Connect: Unable to connect to the remote server")]
+        public void AFailedLoginIsLoggedAndTheFieldsCanBeUsedAgain(string host, string password, string message)
+        {
+            Form_Login login = TestUi.TryLogin(host, password);
+
+            Assert.Contains(message, TestUi.Find<TextBox>(login, "outputLogin").Text);
+            Assert.True(TestUi.Find<Button>(login, "buttonLogin").Enabled);
+            Assert.True(TestUi.Find<ComboBox>(login, "comboIP").Enabled);
+            Assert.True(TestUi.Find<TextBox>(login, "textPswd").Enabled);
+        }
+
+        [Fact]
+        public void ACertificateProblemIsLoggedAndTheRequestGoesOn()
+        {
+            TextBox log = new TextBox();
+            Utility.SystemLog.setTarget(ref log);
+            CertPolicy policy = new CertPolicy();
+            WebRequest request = WebRequest.Create("https://localhost/sdk/vimService");
+
+            Assert.True(policy.CheckValidationResult(null, null, request, unchecked((int)0x800B0101)));
+            Assert.True(policy.CheckValidationResult(null, null, request, 1));
+            Assert.Contains("A required certificate is not within its validity period.", log.Text);
+        }
+
+        [Fact]
+        public void ExitClosesTheProgram()
+        {
+            Form_Login login = new Form_Login();
+            login.Show();
+
+            TestUi.Find<Button>(login, "buttonExit").PerformClick();
+            TestUi.Pump(() => !login.Visible, "the login window to close");
+        }
+    }
+}
