@@ -13,14 +13,12 @@ namespace vSphereNodeManager.Tests
         public void LoginShowsTheHostsVmsByPowerStateAndRemembersTheHost()
         {
             File.Delete("hosts");
-            Form_Login login = TestUi.TryLogin("localhost", "password");
-            TextBox log = TestUi.Find<TextBox>(login, "outputLogin");
-            Form_Main main = null;
-            TestUi.Pump(() => (main = Application.OpenForms.OfType<Form_Main>().FirstOrDefault(f => f.Visible)) != null, "the main window");
+            Form_Login login;
+            Form_Main main = TestUi.LogIn(out login);
 
-            Assert.Contains("Connected!", log.Text);
-            Assert.Contains("Loading Datacenter...", log.Text);
-            Assert.False(login.Visible);
+            string log = TestUi.Find<TextBox>(login, "outputLogin").Text;
+            Assert.Contains("Connected!", log);
+            Assert.Contains("Loading Datacenter...", log);
             Assert.Equal("Powered On", TestUi.Group(main, "WebServer"));
             Assert.Equal("Powered Off", TestUi.Group(main, "Database"));
             Assert.Equal("Suspended", TestUi.Group(main, "TestDesktop"));

@@ -41,10 +41,16 @@ namespace vSphereNodeManager.Tests
 
         public static Form_Main LogIn()
         {
+            Form_Login login;
+            return LogIn(out login);
+        }
+
+        public static Form_Main LogIn(out Form_Login login)
+        {
             List<Form_Main> before = Application.OpenForms.OfType<Form_Main>().ToList();
-            TryLogin("localhost", "password");
+            Form_Login form = login = TryLogin("localhost", "password");
             Func<Form_Main> main = () => Application.OpenForms.OfType<Form_Main>().FirstOrDefault(f => f.Visible && !before.Contains(f));
-            Pump(() => main() != null, "the main window");
+            Pump(() => main() != null && !form.Visible, "the main window");
             return main();
         }
 
