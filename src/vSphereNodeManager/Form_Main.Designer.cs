@@ -29,6 +29,8 @@ namespace vSphereNodeManager
             this.toolReservation = new System.Windows.Forms.ToolStripButton();
             this.toolTextName = new System.Windows.Forms.ToolStripTextBox();
             this.toolTextReservation = new System.Windows.Forms.ToolStripTextBox();
+            this.toolTextName.TextBox.MinimumSize = new System.Drawing.Size(120, 0);
+            this.toolTextReservation.TextBox.MinimumSize = new System.Drawing.Size(60, 0);
             this.labelHost = new System.Windows.Forms.Label();
             this.treeVM = new vSphereNodeManager.VirtualMachineTreeview();
             this.tabVMs = new System.Windows.Forms.TabControl();
@@ -120,14 +122,12 @@ namespace vSphereNodeManager
             // 
             // toolTextName
             // 
-            this.toolTextName.AutoSize = false;
             this.toolTextName.Name = "toolTextName";
             this.toolTextName.Size = new System.Drawing.Size(120, 25);
             this.toolTextName.ToolTipText = "Name of the clone or new name of the VM";
             // 
             // toolTextReservation
             // 
-            this.toolTextReservation.AutoSize = false;
             this.toolTextReservation.Name = "toolTextReservation";
             this.toolTextReservation.Size = new System.Drawing.Size(60, 25);
             this.toolTextReservation.ToolTipText = "Memory reservation (MB)";
