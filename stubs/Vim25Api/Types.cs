@@ -104,9 +104,7 @@ namespace Vim25Api
 
         internal VirtualDevice Copy()
         {
-            VirtualDevice copy = (VirtualDevice)MemberwiseClone();
-            copy.deviceInfo = new Description { label = deviceInfo.label, summary = deviceInfo.summary };
-            return copy;
+            return (VirtualDevice)MemberwiseClone();
         }
     }
 

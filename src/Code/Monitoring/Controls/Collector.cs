@@ -68,8 +68,6 @@ namespace vSphereNodeManager {
 
         public ManagedObjectReference[] getMORsfromProp(String path) {
             Object val = getValues(new String[] { path })[0];
-            if (val is ManagedObjectReference)
-                return new ManagedObjectReference[] { (ManagedObjectReference)val };
             return (val as ManagedObjectReference[]) ?? new ManagedObjectReference[0];
         }
 
@@ -91,21 +89,13 @@ namespace vSphereNodeManager {
 
         //le VM della vmFolder del datacenter
         public ObjectContent[] getVmObj() {
-            ManagedObjectReference vmFolder = getMOR_Prop("vmFolder");
-            ManagedObjectReference[] children = new Collector(ref _service, ref _sic, vmFolder).getMORsfromProp("childEntity");
-            PropertySpec propertySpec = new PropertySpec();
-            propertySpec.type = "VirtualMachine";
-            propertySpec.pathSet = new String[] { "name" };
-            List<ObjectSpec> objectSpecs = new List<ObjectSpec>();
-            foreach (ManagedObjectReference child in children) {
-                ObjectSpec objectSpec = new ObjectSpec();
-                objectSpec.obj = child;
-                objectSpecs.Add(objectSpec);
+            List<ObjectContent> vmObj = new List<ObjectContent>();
+            Collector vmFolder = new Collector(ref _service, ref _sic, getMOR_Prop("vmFolder"));
+            foreach (ManagedObjectReference child in vmFolder.getMORsfromProp("childEntity")) {
+                if (child.type == "VirtualMachine")
+                    vmObj.AddRange(new Collector(ref _service, ref _sic, child).getObjectContent(new String[] { "name" }));
             }
-            PropertyFilterSpec spec = new PropertyFilterSpec();
-            spec.propSet = new PropertySpec[] { propertySpec };
-            spec.objectSet = objectSpecs.ToArray();
-            return _service.RetrieveProperties(_sic.propertyCollector, new PropertyFilterSpec[] { spec });
+            return vmObj.ToArray();
         }
     }
 }
