@@ -7,8 +7,13 @@ using Xunit;
 
 namespace vSphereNodeManager.Tests
 {
-    public class LoginTests
+    public class LoginTests : IDisposable
     {
+        public void Dispose()
+        {
+            TestUi.DisposeForms();
+        }
+
         [Fact]
         public void LoginShowsTheHostsVmsByPowerStateAndRemembersTheHost()
         {

@@ -5,8 +5,13 @@ using Xunit;
 
 namespace vSphereNodeManager.Tests
 {
-    public class MainWindowTests
+    public class MainWindowTests : IDisposable
     {
+        public void Dispose()
+        {
+            TestUi.DisposeForms();
+        }
+
         [Fact]
         public void TheHostSummaryShowsTheHostAndItsResources()
         {

@@ -24,6 +24,13 @@ namespace vSphereNodeManager.Tests
             }
         }
 
+        /// <summary>Disposes the windows a test left open, so that no finalizer lays out their toolbar when the runner ends.</summary>
+        public static void DisposeForms()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                form.Dispose();
+        }
+
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();

@@ -6,8 +6,13 @@ using Xunit;
 
 namespace vSphereNodeManager.Tests
 {
-    public class VmJobsTests
+    public class VmJobsTests : IDisposable
     {
+        public void Dispose()
+        {
+            TestUi.DisposeForms();
+        }
+
         private static Form_CreateVM OpenWizard(Form_Main main, out Wizard.Controls.Wizard wizard)
         {
             TestUi.Tool(main, "toolNewVM");
