@@ -485,17 +485,23 @@ namespace vSphereNodeManager
 
         public void changeMemoryReservation(int reservation)
         {
-            VirtualMachineMemoryReservationSpec sSpec = new VirtualMachineMemoryReservationSpec();
-            sSpec.virtualMachineReserved = (long)reservation;
-            sSpec.virtualMachineReservedSpecified = true;
-            _service.ReconfigureVirtualMachineReservation(mor, sSpec);
+            VirtualMachineConfigSpec sSpec = new VirtualMachineConfigSpec();
+            sSpec.memoryAllocation = new ResourceAllocationInfo();
+            sSpec.memoryAllocation.reservation = (long)reservation;
+            sSpec.memoryAllocation.reservationSpecified = true;
+            String retVal = ut.WaitForTask(_service.ReconfigVM_Task(mor, sSpec));
+            if (!retVal.Equals("sucess"))
+                throw new Exception(retVal);
         }
 
         public void changeNameVM(String name)
         {
             VirtualMachineConfigSpec newVMSpec = new VirtualMachineConfigSpec();
             newVMSpec.name = "newName";
-            _service.Rename_Task(mor, name);
+            String retVal = ut.WaitForTask(_service.Rename_Task(mor, name));
+            if (!retVal.Equals("sucess"))
+                Utility.SystemLog.printLog("Can't rename " + Name + ": " + retVal);
+            updateName();
         }
     }
 }

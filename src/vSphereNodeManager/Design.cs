@@ -413,7 +413,7 @@ namespace vSphereNodeManager
                                     if (vmProcessors != "")
                                     {
                                         lbl.Text = vmProcessors.ToString() + " X "
-                                          + int.Parse(vmMaxProcessorsUsage) / int.Parse(vmProcessors) + "GHz";
+                                          + float.Parse(vmMaxProcessorsUsage) / int.Parse(vmProcessors) / 1000 + "GHz";
                                     }
                                     else
                                     {
@@ -486,7 +486,7 @@ namespace vSphereNodeManager
                             case "ProcessorsValue":
                                 {
                                     lbl.Location = new System.Drawing.Point(device_xPos + 145, 38);
-                                    lbl.Text = lbl.Text + " x " + vmMaxProcessorsUsage + "GHz";
+                                    lbl.Text = lbl.Text + " x " + float.Parse(vmMaxProcessorsUsage) / int.Parse(vmProcessors) / 1000 + "GHz";
                                     break;
                                 }                            
                         }

@@ -100,7 +100,7 @@ namespace vSphereNodeManager
                     grpDiskMode.Visible = !typical;
                     int x;
                     bool b = int.TryParse(txtHDcapacity.Text.Trim(), out x);
-                    if (b) createVMwizard.NextEnabled = true;
+                    createVMwizard.NextEnabled = b;
 
                     lblHDsizeAvailable.Text = "350GB available";
 
@@ -166,7 +166,6 @@ namespace vSphereNodeManager
                 if (typical) newVmConfig.Add("datastore", cmbDatastoreList.SelectedItem.ToString());
                 else
                 {
-                    cmbDatastoreList.SelectedIndex = 0;
                     newVmConfig.Add("datastore", cmbDatastoreList.SelectedItem.ToString());
                 }
                 newVmConfig.Add("memory", numMemory.Value.ToString());
@@ -408,10 +407,7 @@ namespace vSphereNodeManager
         {
             int x;
             bool b = int.TryParse(txtHDcapacity.Text.Trim(), out x);
-            if (b)
-            {
-                createVMwizard.NextEnabled = true;
-            }
+            createVMwizard.NextEnabled = b;
         }
 
         private void chkNetworkConnect_CheckedChanged(object sender, EventArgs e)

@@ -183,7 +183,7 @@ namespace vSphereNodeManager
         {
             int val;
             bool isNumeric = int.TryParse(txtHDcapacity.Text.Trim(), out val);
-            if (!isNumeric) {
+            if (!isNumeric && txtHDcapacity.Text.Trim() != "") {
                 MessageBox.Show("The value of HD Capacity is incorret",
                                 "Error HD Capacity",
                                MessageBoxButtons.OK,

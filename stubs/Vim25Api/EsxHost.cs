@@ -215,6 +215,8 @@ namespace Vim25Api
             string datastore = path == null ? null : path.TrimStart('[').Split(']')[0];
             if (!OfType("Datastore").Any(d => d.Name == datastore))
                 throw Fault("Invalid datastore path '" + path + "'.");
+            if (spec.deviceChange != null && spec.deviceChange.Contains(null))
+                throw Fault("A specified parameter was not correct: spec.deviceChange");
             Vm vm = Add(new Vm(), "VirtualMachine", (nextId++).ToString(), spec.name, folder);
             vm.Props = p => VmProperty(vm, p);
             vm.Datastore = datastore;
@@ -222,7 +224,7 @@ namespace Vim25Api
             vm.MemoryMB = spec.memoryMB;
             vm.NumCpu = Math.Max(1, spec.numCPUs);
             foreach (VirtualDeviceConfigSpec change in spec.deviceChange ?? new VirtualDeviceConfigSpec[0])
-                if (change != null && change.operation == VirtualDeviceConfigSpecOperation.add)
+                if (change.operation == VirtualDeviceConfigSpecOperation.add)
                     AddDevice(vm, change.device);
             return vm;
         }
@@ -269,8 +271,10 @@ namespace Vim25Api
             return task.Mor;
         }
 
-        public ServiceContent RetrieveServiceContent()
+        public ServiceContent RetrieveServiceContent(ManagedObjectReference serviceInstance)
         {
+            if (serviceInstance == null || serviceInstance.type != "ServiceInstance")
+                throw Fault("The object has already been deleted or has not been completely created");
             return content;
         }
 
@@ -393,14 +397,18 @@ namespace Vim25Api
             }
         }
 
-        public void ReconfigureReservation(ManagedObjectReference mor, VirtualMachineMemoryReservationSpec spec)
+        public ManagedObjectReference Reconfigure(ManagedObjectReference mor, VirtualMachineConfigSpec spec)
         {
             lock (this)
             {
                 Vm vm = Get<Vm>(mor);
-                if (spec.virtualMachineReserved < 0 || spec.virtualMachineReserved > vm.MemoryMB)
-                    throw Fault("A specified parameter was not correct: spec.virtualMachineReserved");
-                vm.Reservation = spec.virtualMachineReserved;
+                return RunTask(() =>
+                {
+                    long reservation = spec.memoryAllocation.reservation;
+                    if (reservation < 0 || reservation > vm.MemoryMB)
+                        throw Fault("A specified parameter was not correct: spec.memoryAllocation.reservation");
+                    vm.Reservation = reservation;
+                });
             }
         }
     }

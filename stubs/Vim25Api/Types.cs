@@ -169,6 +169,7 @@ namespace Vim25Api
         public bool numCPUsSpecified;
         public VirtualMachineFileInfo files;
         public VirtualDeviceConfigSpec[] deviceChange;
+        public ResourceAllocationInfo memoryAllocation;
     }
 
     public class VirtualMachineConfigInfo { }
@@ -194,10 +195,10 @@ namespace Vim25Api
         public VirtualMachineConfigSpec config;
     }
 
-    public class VirtualMachineMemoryReservationSpec
+    public class ResourceAllocationInfo
     {
-        public long virtualMachineReserved;
-        public bool virtualMachineReservedSpecified;
+        public long reservation;
+        public bool reservationSpecified;
     }
 
     public enum TaskInfoState { queued, running, success, error }

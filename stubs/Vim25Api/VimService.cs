@@ -20,7 +20,7 @@ namespace Vim25Api
 
         public ServiceContent RetrieveServiceContent(ManagedObjectReference _this)
         {
-            return Host().RetrieveServiceContent();
+            return Host().RetrieveServiceContent(_this);
         }
 
         public void Login(ManagedObjectReference _this, string userName, string password, string locale)
@@ -87,9 +87,9 @@ namespace Vim25Api
             return Host().SetPowerState(_this, VirtualMachinePowerState.suspended);
         }
 
-        public void ReconfigureVirtualMachineReservation(ManagedObjectReference _this, VirtualMachineMemoryReservationSpec spec)
+        public ManagedObjectReference ReconfigVM_Task(ManagedObjectReference _this, VirtualMachineConfigSpec spec)
         {
-            Host().ReconfigureReservation(_this, spec);
+            return Host().Reconfigure(_this, spec);
         }
     }
 }

@@ -53,8 +53,25 @@ namespace vSphereNodeManager.Tests
             WebRequest request = WebRequest.Create("https://localhost/sdk/vimService");
 
             Assert.True(policy.CheckValidationResult(null, null, request, unchecked((int)0x800B0101)));
-            Assert.True(policy.CheckValidationResult(null, null, request, 1));
+            Assert.True(policy.CheckValidationResult(null, null, request, 0));
             Assert.Contains("A required certificate is not within its validity period.", log.Text);
+        }
+
+        [Fact]
+        public void LoggingInAgainStartsANewSessionEvenWhenTheOldOneIsBroken()
+        {
+            Form_Login login;
+            TestUi.LogIn();
+            TestUi.LogIn(out login);
+            Assert.Contains("Forced disconnection executed.", TestUi.Find<TextBox>(login, "outputLogin").Text);
+
+            ESX_Connection connection = new ESX_Connection();
+            connection.getService().Url = "https://esx.example.invalid/sdk/vimService";
+            TestUi.LogIn(out login);
+            string log = TestUi.Find<TextBox>(login, "outputLogin").Text;
+            Assert.Contains("Service is not null but You can't disconnect!", log);
+            Assert.Contains("Connected!", log);
+            Assert.Equal("https://localhost/sdk/vimService", connection.getService().Url);
         }
 
         [Fact]

@@ -41,6 +41,10 @@ namespace vSphereNodeManager.Tests
             Assert.Equal("20,971,520 KB", TestUi.Find<Label>(tab, "lblDatabaseHDValue0").Text);
             Assert.Equal("Network adapter 1", TestUi.Find<Label>(tab, "lblDatabaseVN0").Text);
             Assert.Equal("VM Network", TestUi.Find<Label>(tab, "lblDatabaseVNValue0").Text);
+
+            TabControl webServer = TestUi.OpenTab(main, "WebServer");
+            Assert.Equal("1 X " + 2.4f + "GHz", TestUi.Find<Label>(webServer, "lblWebServermaxProcessor").Text);
+            Assert.Equal("1 x " + 2.4f + "GHz", TestUi.Find<Label>(webServer, "lblWebServerProcessorsValue").Text);
         }
 
         [Fact]
@@ -95,6 +99,8 @@ namespace vSphereNodeManager.Tests
         {
             Form_Main main = TestUi.LogIn();
             Label summary = TestUi.Find<Label>(main, "labelHost");
+            Datacenter old = new ESX_Connection().getDatacenter;
+            int oldUsage = old.CpuUsage;
             TestUi.CreateVm("RefreshTest");
             TestUi.HostVm("RefreshTest").powerOnVM();
             string before = summary.Text;
@@ -103,6 +109,7 @@ namespace vSphereNodeManager.Tests
 
             Assert.Equal("Powered On", TestUi.Group(main, "RefreshTest"));
             Assert.NotEqual(before, summary.Text);
+            Assert.Equal(oldUsage, old.CpuUsage);
             TestUi.HostVm("RefreshTest").powerOffVM();
         }
 
@@ -116,6 +123,7 @@ namespace vSphereNodeManager.Tests
 
             Assert.Contains("LOGGED OUT", log.Text);
             Assert.Null(new ESX_Connection().getService());
+            Assert.False(new ESX_Connection().isConnected());
         }
     }
 }

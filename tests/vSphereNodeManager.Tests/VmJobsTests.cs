@@ -27,6 +27,19 @@ namespace vSphereNodeManager.Tests
             TestUi.Pump(() => TestUi.Find<Wizard.Controls.WizardPage>(form, "pgFinish").Visible, "the finish page");
         }
 
+        private static Form_CreateVM CreateWithNoDisk(Form_Main main, string name, out Wizard.Controls.Wizard wizard)
+        {
+            Form_CreateVM form = OpenWizard(main, out wizard);
+            wizard.Next();
+            TestUi.Find<TextBox>(form, "txtvmname").Text = name;
+            TestUi.Find<RadioButton>(form, "rbtnHDnone").Checked = true;
+            wizard.Next();
+            wizard.Next();
+            wizard.Next();
+            Create(form, wizard);
+            return form;
+        }
+
         [Fact]
         public void TheTypicalWizardCreatesAPoweredOffVmWithItsMemoryAndDisk()
         {
@@ -44,7 +57,11 @@ namespace vSphereNodeManager.Tests
             TestUi.Find<NumericUpDown>(form, "numMemory").Value = 768;
             wizard.Next();
             wizard.Next();
-            TestUi.Find<TextBox>(form, "txtHDcapacity").Text = "2";
+            TextBox capacity = TestUi.Find<TextBox>(form, "txtHDcapacity");
+            capacity.Text = "20";
+            capacity.Text = "2x";
+            Assert.False(wizard.NextEnabled);
+            capacity.Text = "2";
             TestUi.Find<ComboBox>(form, "cmbHDcapacity").SelectedItem = "GB";
             wizard.Next();
             Assert.True(TestUi.Find<Wizard.Controls.WizardPage>(form, "pgReadyToComplete").Visible);
@@ -69,6 +86,7 @@ namespace vSphereNodeManager.Tests
             TestUi.Find<RadioButton>(form, "rbtnCustom").Checked = true;
             wizard.Next();
             TestUi.Find<TextBox>(form, "txtvmname").Text = "CustomVM";
+            TestUi.Find<ComboBox>(form, "cmbDatastoreList").SelectedItem = "datastore2";
             TestUi.Find<CheckBox>(form, "chkAnnotations").Checked = true;
             TestUi.Find<TextBox>(form, "txtAnnotations").Text = "build server";
             wizard.Next();
@@ -90,9 +108,23 @@ namespace vSphereNodeManager.Tests
             VM vm = TestUi.HostVm("CustomVM");
             Assert.Equal("4", vm.Processors);
             Assert.Equal("build server", vm.Annotation);
+            Assert.StartsWith("[datastore2]", vm.Location);
             Assert.Equal(new[] { "Network adapter 1", "Backup Network" }, (string[])vm.VirtualNetwork.Single());
             VirtualDevice[] devices = (VirtualDevice[])vm.Datacenter.getObjectProperty(vm.MOR, "config.hardware.device");
             Assert.Equal("independent_nonpersistent", ((VirtualDiskFlatVer2BackingInfo)devices.OfType<VirtualDisk>().Single().backing).diskMode);
+        }
+
+        [Fact]
+        public void AVmWithNoDiskIsCreatedWithItsNetworkAdapterOnly()
+        {
+            Form_Main main = TestUi.LogIn();
+            Wizard.Controls.Wizard wizard;
+            Form_CreateVM form = CreateWithNoDisk(main, "DisklessVM", out wizard);
+            wizard.Next();
+
+            VM vm = TestUi.HostVm("DisklessVM");
+            Assert.Empty(vm.HD);
+            Assert.Single(vm.VirtualNetwork);
         }
 
         [Fact]
@@ -100,15 +132,7 @@ namespace vSphereNodeManager.Tests
         {
             Form_Main main = TestUi.LogIn();
             Wizard.Controls.Wizard wizard;
-            Form_CreateVM form = OpenWizard(main, out wizard);
-
-            wizard.Next();
-            TestUi.Find<TextBox>(form, "txtvmname").Text = "Database";
-            TestUi.Find<RadioButton>(form, "rbtnHDnone").Checked = true;
-            wizard.Next();
-            wizard.Next();
-            wizard.Next();
-            Create(form, wizard);
+            Form_CreateVM form = CreateWithNoDisk(main, "Database", out wizard);
 
             Assert.StartsWith("There was an error during the creation of virtual machine.",
                 TestUi.Find<Wizard.Controls.WizardPage>(form, "pgFinish").Description);
@@ -130,6 +154,11 @@ namespace vSphereNodeManager.Tests
             Assert.Equal(source.Memory, clone.Memory);
             Assert.Equal((string[])source.HD.Single(), (string[])clone.HD.Single());
             Assert.Equal((string[])source.VirtualNetwork.Single(), (string[])clone.VirtualNetwork.Single());
+
+            TestUi.Select(main, "WebServer");
+            TestUi.Type(main, "toolTextName", "Database");
+            TestUi.Tool(main, "toolClone");
+            Assert.Contains("Can't clone WebServer: The name 'Database' already exists.", TestUi.Log(main));
         }
 
         [Fact]
@@ -145,6 +174,15 @@ namespace vSphereNodeManager.Tests
 
             Assert.Null(TestUi.Node(main, "RenameMe"));
             Assert.Equal("Powered Off", TestUi.Group(main, "Renamed"));
+
+            TestUi.Select(main, "Renamed");
+            TestUi.Type(main, "toolTextName", "Database");
+            TestUi.Tool(main, "toolRename");
+            Assert.Contains("Can't rename Renamed: The name 'Database' already exists.", TestUi.Log(main));
+            VM vm = TestUi.HostVm("Renamed");
+            vm.Datacenter.changeNameVM(vm, "RenamedAgain");
+            Assert.Equal("RenamedAgain", vm.Name);
+            Assert.Equal("ha-datacenter", new ESX_Connection().getDatacenter.Name);
         }
 
         [Fact]

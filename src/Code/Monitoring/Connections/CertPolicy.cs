@@ -75,7 +75,7 @@ namespace vSphereNodeManager {
         public bool CheckValidationResult(ServicePoint sp, X509Certificate cert,
                                           WebRequest request, int problem) {
             ArrayList reqProblems;
-            if (problem == 1) { // read: request succesful
+            if (problem == 0) { // read: request succesful
                 reqProblems = (ArrayList)request2problems_[request];
                 if (reqProblems == null) {
                     // no problem

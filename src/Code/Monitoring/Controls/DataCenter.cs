@@ -16,17 +16,17 @@ namespace vSphereNodeManager {
         private ManagedObjectReference computeResourceMor;
         private ManagedObjectReference resourcePoolMor;
         private ManagedObjectReference hostSystemMor;
-        private static string name;
-        private static string hostName;
-        private static int cpuHost;
-        private static int totalCpuMHz;
-        private static int coresHost;
-        private static long memoryHost;
-        private static string model;
-        private static string vendor;
-        private static string cpuModel;
-        private static int cpuUsage;
-        private static int memoryUsage;
+        private string name;
+        private string hostName;
+        private int cpuHost;
+        private int totalCpuMHz;
+        private int coresHost;
+        private long memoryHost;
+        private string model;
+        private string vendor;
+        private string cpuModel;
+        private int cpuUsage;
+        private int memoryUsage;
         private ManagedObjectReference[] networksMor;
         private string[] networksList;
         private ManagedObjectReference[] datastoresMor;
@@ -297,6 +297,7 @@ namespace vSphereNodeManager {
                 specIdx++;
                 deviceConfigSpecArray[specIdx] = nicSpec;
             }
+            Array.Resize(ref deviceConfigSpecArray, specIdx + 1);
             vmConfigSpec.deviceChange = deviceConfigSpecArray;
             return vmConfigSpec;
         }//createConfigSpec
@@ -407,12 +408,18 @@ namespace vSphereNodeManager {
                                                                             vmFolderMor,
                                                                             vmName,
                                                                             cloneSpec);
+                    String status = ut.WaitForTask(taskMOR);
+                    if (!status.Equals("sucess")) {
+                        Utility.SystemLog.printLog("Can't clone " + templateVM.Name + ": " + status);
+                        return false;
+                    }
+                    return true;
                 } else {
                     Utility.SystemLog.printLog("Clone spec is null");
                     return false;
                 }
             }//fine if != null
-            return true;
+            return false;
         }//fine Clone
 
 
@@ -469,8 +476,8 @@ namespace vSphereNodeManager {
         }
 
 
-        public void changeNameVM(String name) {
-            _service.Rename_Task(mor,name);
+        public void changeNameVM(VM vm, String name) {
+            vm.changeNameVM(name);
 
         }
 

@@ -9,7 +9,7 @@ namespace vSphereNodeManager {
         private static VimService _service;
         private static ServiceContent _sic;
         protected Vim25Api.ManagedObjectReference _svcRef;
-        protected ConnectionState _state;
+        protected ConnectionState _state = ConnectionState.Disconnected;
         private static ManagedObjectReference _propCol;
         private static ManagedObjectReference _rootFolder;
         private static ManagedObjectReference _datacenter;
@@ -62,11 +62,9 @@ namespace vSphereNodeManager {
                     _propCol = null;
                     _rootFolder = null;
                     _datacenter = null;
-                    _svcRef = null;
                     Utility.SystemLog.printLog("Forced disconnection executed.");
                 } catch (Exception e) {
                     Utility.SystemLog.printLog("Service is not null but You can't disconnect!" + e.Message);
-                    return;
                 }
             }
 
@@ -119,7 +117,7 @@ namespace vSphereNodeManager {
                 _rootFolder = null;
                 _datacenter = null;
                 _svcRef = null;
-                _datacenter = null;
+                datacenter = null;
             } catch (Exception e) {
                 Utility.SystemLog.printLog("ATTENTION!!!! Can't LOG OUT!!!! " + e.Message);
             }
