@@ -81,7 +81,7 @@ namespace vSphereNodeManager
                     StartBackgroundWork();
                     Form_Main f_main = new Form_Main();
                     generalFormDel f_live = f_main.Initialize;
-                    IAsyncResult fArres = f_live.BeginInvoke(new AsyncCallback(Form_Load_Callback), null);
+                    f_live.BeginInvoke(new AsyncCallback(Form_Load_Callback), null);
                 }
             }
             catch (System.Web.Services.Protocols.SoapException soapEx)

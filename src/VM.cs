@@ -355,8 +355,7 @@ namespace vSphereNodeManager
         {
             try
             {
-                ManagedObjectReference taskMor1 = _service.PowerOnVM_Task(mor, null);
-                String retVal = ut.WaitForTask(taskMor1);
+                String retVal = ut.WaitForTask(_service.PowerOnVM_Task(mor, null));
                 if (retVal.Equals("sucess"))
                 {
                     updateStatus();
@@ -380,8 +379,7 @@ namespace vSphereNodeManager
         {
             try
             {
-                ManagedObjectReference taskMor1 = _service.PowerOffVM_Task(mor);
-                String retVal = ut.WaitForTask(taskMor1);
+                String retVal = ut.WaitForTask(_service.PowerOffVM_Task(mor));
                 if (retVal.Equals("sucess"))
                 {
                     updateStatus();
@@ -405,8 +403,7 @@ namespace vSphereNodeManager
         {
             try
             {
-                ManagedObjectReference taskMor1 = _service.SuspendVM_Task(mor);
-                String retVal = ut.WaitForTask(taskMor1);
+                String retVal = ut.WaitForTask(_service.SuspendVM_Task(mor));
                 if (retVal.Equals("sucess"))
                 {
                     updateStatus();
@@ -487,7 +484,7 @@ namespace vSphereNodeManager
         {
             VirtualMachineConfigSpec sSpec = new VirtualMachineConfigSpec();
             sSpec.memoryAllocation = new ResourceAllocationInfo();
-            sSpec.memoryAllocation.reservation = (long)reservation;
+            sSpec.memoryAllocation.reservation = reservation;
             sSpec.memoryAllocation.reservationSpecified = true;
             String retVal = ut.WaitForTask(_service.ReconfigVM_Task(mor, sSpec));
             if (!retVal.Equals("sucess"))
@@ -496,8 +493,6 @@ namespace vSphereNodeManager
 
         public void changeNameVM(String name)
         {
-            VirtualMachineConfigSpec newVMSpec = new VirtualMachineConfigSpec();
-            newVMSpec.name = "newName";
             String retVal = ut.WaitForTask(_service.Rename_Task(mor, name));
             if (!retVal.Equals("sucess"))
                 Utility.SystemLog.printLog("Can't rename " + Name + ": " + retVal);

@@ -412,7 +412,7 @@ namespace vSphereNodeManager
 
                                     if (vmProcessors != "")
                                     {
-                                        lbl.Text = vmProcessors.ToString() + " X "
+                                        lbl.Text = vmProcessors + " X "
                                           + float.Parse(vmMaxProcessorsUsage) / int.Parse(vmProcessors) / 1000 + "GHz";
                                     }
                                     else

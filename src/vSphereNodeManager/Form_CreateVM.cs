@@ -99,8 +99,7 @@ namespace vSphereNodeManager
                 {
                     grpDiskMode.Visible = !typical;
                     int x;
-                    bool b = int.TryParse(txtHDcapacity.Text.Trim(), out x);
-                    createVMwizard.NextEnabled = b;
+                    createVMwizard.NextEnabled = int.TryParse(txtHDcapacity.Text.Trim(), out x);
 
                     lblHDsizeAvailable.Text = "350GB available";
 
@@ -231,8 +230,7 @@ namespace vSphereNodeManager
                 else
                 {
                     int x;
-                    bool b = int.TryParse(txtHDcapacity.Text.Trim(), out x);
-                    createVMwizard.NextEnabled = b;
+                    createVMwizard.NextEnabled = int.TryParse(txtHDcapacity.Text.Trim(), out x);
                 }
             }
             if (currentPage == pgReadyToComplete && e.NewIndex < e.OldIndex)
@@ -406,8 +404,7 @@ namespace vSphereNodeManager
         private void txtHDcapacity_TextChanged(object sender, EventArgs e)
         {
             int x;
-            bool b = int.TryParse(txtHDcapacity.Text.Trim(), out x);
-            createVMwizard.NextEnabled = b;
+            createVMwizard.NextEnabled = int.TryParse(txtHDcapacity.Text.Trim(), out x);
         }
 
         private void chkNetworkConnect_CheckedChanged(object sender, EventArgs e)

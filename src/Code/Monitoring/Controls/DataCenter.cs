@@ -400,13 +400,12 @@ namespace vSphereNodeManager {
 
                 VirtualMachineConfigSpec vmSpec = new VirtualMachineConfigSpec();
                 cloneSpec.config = vmSpec;
-                String vmName = newVMName.ToString();
-                Utility.SystemLog.printLog("Launching clone task to create a clone: " + vmName);
+                Utility.SystemLog.printLog("Launching clone task to create a clone: " + newVMName);
 
                 if (cloneSpec != null) {
                     ManagedObjectReference taskMOR = _service.CloneVM_Task(templateVmMor,
                                                                             vmFolderMor,
-                                                                            vmName,
+                                                                            newVMName,
                                                                             cloneSpec);
                     String status = ut.WaitForTask(taskMOR);
                     if (!status.Equals("sucess")) {
@@ -445,8 +444,7 @@ namespace vSphereNodeManager {
             sicRef.type = "ServiceInstance";
             sicRef.Value = "ServiceInstance";
             ServiceContent sic = _service.RetrieveServiceContent(sicRef);
-            ObjectContent[] ocs = new ObjectContent[20];
-            ocs = _service.RetrieveProperties(sic.propertyCollector, new PropertyFilterSpec[] { spec });
+            ObjectContent[] ocs = _service.RetrieveProperties(sic.propertyCollector, new PropertyFilterSpec[] { spec });
             //create object Array to contain properties
             Object[] objArray = new Object[properties.Length];
 

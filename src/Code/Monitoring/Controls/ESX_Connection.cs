@@ -188,8 +188,7 @@ namespace vSphereNodeManager {
             } catch (Exception e) {
                 Utility.SystemLog.printLog(e.StackTrace);
             }
-            VM[] rit = vmArray.ToArray();
-            return rit;
+            return vmArray.ToArray();
         }//getVM
 
 
@@ -202,13 +201,12 @@ namespace vSphereNodeManager {
                     prop_Name = "childEntity";
                 }
                 Collector collector = new Collector(ref _service, ref _sic, objMor);
-                ManagedObjectReference ChildEntityMor = null;
                 Utility.SystemLog.printLog("Requested object with property name: " + prop_Name);
-                ChildEntityMor = collector.getMOR_Prop(prop_Name);
-                if (ChildEntityMor == null)
+                ManagedObjectReference childEntityMor = collector.getMOR_Prop(prop_Name);
+                if (childEntityMor == null)
                     throw new Exception("Did not find " + prop_Name + " in " + objMor.type);
-                Utility.SystemLog.printLog("Retrieved:\n\t - value: " + ChildEntityMor.Value + "\n\t - type: " + ChildEntityMor.type);
-                return ChildEntityMor;
+                Utility.SystemLog.printLog("Retrieved:\n\t - value: " + childEntityMor.Value + "\n\t - type: " + childEntityMor.type);
+                return childEntityMor;
             } catch (Exception e) {
                 Utility.SystemLog.printLog("Error: " + e.Message);
                 return null;
