@@ -80,8 +80,8 @@ namespace vSphereNodeManager
                     outputLogin.Width = 500;
                     StartBackgroundWork();
                     Form_Main f_main = new Form_Main();
-                    generalFormDel f_live = f_main.Initialize;
-                    f_live.BeginInvoke(new AsyncCallback(Form_Load_Callback), null);
+                    generalFormDel f_mainInitialize = f_main.Initialize;
+                    f_mainInitialize.BeginInvoke(new AsyncCallback(Form_Load_Callback), null);
                 }
             }
             catch (System.Web.Services.Protocols.SoapException soapEx)

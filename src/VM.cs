@@ -15,7 +15,7 @@ namespace vSphereNodeManager
         private Hashtable properties;
         private Dictionary<string, string> propmap;
         private ManagedObjectReference datacenterMor;
-        private String datacenter;
+        private String datacenterName;
         private Datacenter parentDatacenter;
         private Utility ut;
         private VirtualDevice[] devs;
@@ -29,7 +29,7 @@ namespace vSphereNodeManager
             _propCol = new Collector(ref _service, ref _sic, mor);
             this.parentDatacenter = dc;
             this.datacenterMor = dc.mor;
-            this.datacenter = dc.Name;
+            this.datacenterName = dc.Name;
 
             try
             {

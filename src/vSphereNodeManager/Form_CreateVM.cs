@@ -192,9 +192,9 @@ namespace vSphereNodeManager
                     newVmConfig.Add("virtualNetworkAuto", "true");
                 }
 
-                bool b = datacenter.createNewVM(newVmConfig);
+                bool created = datacenter.createNewVM(newVmConfig);
                 timerTask.Enabled = false;
-                if (b)
+                if (created)
                 {
                     timerTask.Enabled = true;
                 }

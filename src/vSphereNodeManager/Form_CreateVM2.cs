@@ -12,7 +12,7 @@ namespace vSphereNodeManager
         //the data center o be used.
         private Datacenter datacenter;
         //data structure for creating a new VM.
-        private Dictionary<string, string> newVmConfig2 = new Dictionary<string, string>();
+        private Dictionary<string, string> newVmConfig = new Dictionary<string, string>();
 
         // Constructor for creating the Form and initializing the data
         public Form_CreateVM2(Datacenter dc)
@@ -118,28 +118,28 @@ namespace vSphereNodeManager
                 loading.Enabled = true;
                 loading.Show();
 
-                newVmConfig2.Clear();
+                newVmConfig.Clear();
                 //setting config
-                newVmConfig2.Add("name", txtvmname.Text);
-                newVmConfig2.Add("annotation", txtAnnotations.Text);
-                newVmConfig2.Add("datastore", cmbDatastoreList.SelectedItem.ToString());
-                newVmConfig2.Add("memory", tbMemory.Text);
-                newVmConfig2.Add("cpus", lblTotalProcessors.Text);
+                newVmConfig.Add("name", txtvmname.Text);
+                newVmConfig.Add("annotation", txtAnnotations.Text);
+                newVmConfig.Add("datastore", cmbDatastoreList.SelectedItem.ToString());
+                newVmConfig.Add("memory", tbMemory.Text);
+                newVmConfig.Add("cpus", lblTotalProcessors.Text);
                 if (!rbtnHDnone.Checked)
                 {
                     int diskSize = int.Parse(txtHDcapacity.Text.Trim()) * 1024;
                     if (cmbHDcapacity.SelectedItem.ToString() == "GB")
                         diskSize *= 1024;
-                    newVmConfig2.Add("diskSize", diskSize.ToString());
-                    newVmConfig2.Add("diskMode", "independent_persistent");
+                    newVmConfig.Add("diskSize", diskSize.ToString());
+                    newVmConfig.Add("diskMode", "independent_persistent");
                 }
                 if (!rbtNAnone.Checked)
                 {
-                    newVmConfig2.Add("virtualNetwork", cmbNetworkList.SelectedItem.ToString());
-                    newVmConfig2.Add("virtualNetworkAuto", "true");
+                    newVmConfig.Add("virtualNetwork", cmbNetworkList.SelectedItem.ToString());
+                    newVmConfig.Add("virtualNetworkAuto", "true");
                 }
 
-                bool result = datacenter.createNewVM(newVmConfig2);
+                bool result = datacenter.createNewVM(newVmConfig);
                 
                 if (result)
                 {
@@ -237,11 +237,11 @@ namespace vSphereNodeManager
 
         private void buttonExit_Click(object sender, EventArgs e)
         {
-            DialogResult result1 = MessageBox.Show("Do you really want to Exit?",
+            DialogResult result = MessageBox.Show("Do you really want to Exit?",
                                                    "Confirm Exit",
 	                                               MessageBoxButtons.YesNo,
 		                                           MessageBoxIcon.Question);
-            if (!(result1 == DialogResult.No))
+            if (!(result == DialogResult.No))
                 Close();
         }
 

@@ -334,7 +334,7 @@ namespace vSphereNodeManager {
             return dsName;
         }
         public VirtualDeviceConfigSpec createVirtualDisk(String volName, int diskCtlrKey, ManagedObjectReference datastoreRef,
-        int diskSizeMB, String diskMode) {
+        int diskSizeKB, String diskMode) {
             String fileName = getVolumeName(volName);
             VirtualDeviceConfigSpec diskSpec = new VirtualDeviceConfigSpec();
             diskSpec.fileOperation = VirtualDeviceConfigSpecFileOperation.create;
@@ -349,7 +349,7 @@ namespace vSphereNodeManager {
             virtDisk.controllerKey = diskCtlrKey;
             virtDisk.unitNumber = 0;
             virtDisk.backing = diskfileBacking;
-            virtDisk.capacityInKB = diskSizeMB;
+            virtDisk.capacityInKB = diskSizeKB;
             virtDisk.controllerKeySpecified = true;
             virtDisk.unitNumberSpecified = true;
             diskSpec.device = virtDisk;
