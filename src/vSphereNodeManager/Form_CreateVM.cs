@@ -172,7 +172,7 @@ namespace vSphereNodeManager
                 else newVmConfig.Add("cpus", lblTotalProcessors.Text);
                 if (!rbtnHDnone.Checked)
                 {
-                    int dim = int.Parse(txtHDcapacity.Text.Trim()) * 1024;
+                    long dim = long.Parse(txtHDcapacity.Text.Trim()) * 1024;
                     if (cmbHDcapacity.SelectedItem.ToString() == "GB") dim *= 1024;
                     newVmConfig.Add("diskSize", dim.ToString());
                     if (!typical)

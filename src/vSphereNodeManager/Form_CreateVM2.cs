@@ -127,7 +127,7 @@ namespace vSphereNodeManager
                 newVmConfig.Add("cpus", lblTotalProcessors.Text);
                 if (!rbtnHDnone.Checked)
                 {
-                    int diskSize = int.Parse(txtHDcapacity.Text.Trim()) * 1024;
+                    long diskSize = long.Parse(txtHDcapacity.Text.Trim()) * 1024;
                     if (cmbHDcapacity.SelectedItem.ToString() == "GB")
                         diskSize *= 1024;
                     newVmConfig.Add("diskSize", diskSize.ToString());

@@ -199,13 +199,13 @@ namespace vSphereNodeManager {
         private VirtualMachineConfigSpec createVmConfigSpec(Dictionary<string, string> config) {
             String datastore = null, diskMode = VirtualDiskMode.persistent.ToString(),
                 virtualNetwork = null;
-            int diskSize = -1;
+            long diskSize = -1;
             bool virtualNetworkAuto = false;
 
             if (config.ContainsKey("datastore"))
                 datastore = config["datastore"];
             if (config.ContainsKey("diskSize"))
-                diskSize = Int32.Parse(config["diskSize"]);
+                diskSize = Int64.Parse(config["diskSize"]);
             if (config.ContainsKey("diskMode"))
                 diskMode = config["diskMode"];
             if (config.ContainsKey("virtualNetwork"))
@@ -334,7 +334,7 @@ namespace vSphereNodeManager {
             return dsName;
         }
         public VirtualDeviceConfigSpec createVirtualDisk(String volName, int diskCtlrKey, ManagedObjectReference datastoreRef,
-        int diskSizeKB, String diskMode) {
+        long diskSizeKB, String diskMode) {
             String fileName = getVolumeName(volName);
             VirtualDeviceConfigSpec diskSpec = new VirtualDeviceConfigSpec();
             diskSpec.fileOperation = VirtualDeviceConfigSpecFileOperation.create;
