@@ -458,7 +458,7 @@ namespace vSphereNodeManager
                     }
             }
             List<object> arr = new List<object>();
-            for (int i = 0; i < devs.Length; i++)
+            for (int i = 0; devs != null && i < devs.Length; i++)
                 if (devs[i].ToString() == type1 || devs[i].ToString() == type2)
                 {
                     string[] dt = { devs[i].deviceInfo.label , devs[i].deviceInfo.summary};

@@ -101,11 +101,17 @@ namespace Vim25Api
         public bool controllerKeySpecified;
         public int unitNumber;
         public bool unitNumberSpecified;
+        public VirtualDeviceConnectInfo connectable;
 
         internal VirtualDevice Copy()
         {
             return (VirtualDevice)MemberwiseClone();
         }
+    }
+
+    public class VirtualDeviceConnectInfo
+    {
+        public bool startConnected;
     }
 
     public class VirtualController : VirtualDevice
@@ -128,7 +134,6 @@ namespace Vim25Api
     public class VirtualEthernetCard : VirtualDevice
     {
         public string addressType;
-        public bool wakeOnLanEnabled;
     }
 
     public class VirtualPCNet32 : VirtualEthernetCard { }

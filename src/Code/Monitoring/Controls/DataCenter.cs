@@ -283,7 +283,8 @@ namespace vSphereNodeManager {
                 nicBacking.deviceName = virtualNetwork;
                 nic.backing = nicBacking;
                 nic.key = 4;
-                nic.wakeOnLanEnabled = virtualNetworkAuto;
+                nic.connectable = new VirtualDeviceConnectInfo();
+                nic.connectable.startConnected = virtualNetworkAuto;
                 nicSpec.device = nic;
             }
             int specIdx = 0;

@@ -152,6 +152,7 @@ namespace vSphereNodeManager {
             } catch (Exception e) {
                 Utility.SystemLog.printLog(e.StackTrace);
                 _datacenter = null;
+                throw;
             }
         }
 
@@ -209,7 +210,7 @@ namespace vSphereNodeManager {
                 return childEntityMor;
             } catch (Exception e) {
                 Utility.SystemLog.printLog("Error: " + e.Message);
-                return null;
+                throw;
             }
         }//getMOR_Prop
     }
